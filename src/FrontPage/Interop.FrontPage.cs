@@ -43,4 +43,28 @@ namespace Microsoft.Office.Interop.FrontPage
         [return: MarshalAs(UnmanagedType.Interface)]
         PageWindowEx LocatePage([MarshalAs(UnmanagedType.BStr), In] string DocumentUrl, [In] FpPageViewMode ViewMode = FpPageViewMode.fpPageViewDefault);
     }
+
+    /// <summary>
+    /// The GUIDs of _IBaseFPObj, PageWindowEx and WebWindowEx are not FrontPage's: replace them with
+    /// those of its type library before a real FrontPage is called.
+    /// </summary>
+    [Guid("87C9C70F-FFCA-4B1B-A83E-F8D0B6E14BA7"), TypeIdentifier, ComImport]
+    public interface _IBaseFPObj
+    {
+    }
+
+    [Guid("5D3A658D-830D-43E4-B092-0C82D9B97D4C"), TypeIdentifier, ComImport]
+    public interface PageWindowEx : PageWindow
+    {
+    }
+
+    [Guid("A38135AB-E8BC-4B3C-9632-10DF681D11AD"), TypeIdentifier, ComImport]
+    public interface WebWindowEx
+    {
+    }
+
+    public enum FpPageViewMode
+    {
+        fpPageViewDefault = 0
+    }
 }

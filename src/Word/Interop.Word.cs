@@ -64,4 +64,14 @@ namespace Microsoft.Office.Interop.Word
         [DispId(0x13d), MethodImpl(MethodImplOptions.InternalCall)]
         void AcceptAllRevisions();
     }
+
+    [Guid("00020970-0000-0000-C000-000000000046"), TypeIdentifier, ComImport]
+    public interface Application : _Application
+    {
+    }
+
+    [Guid("0002096B-0000-0000-C000-000000000046"), TypeIdentifier, ComImport]
+    public interface Document : _Document
+    {
+    }
 }
